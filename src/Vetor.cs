@@ -1,0 +1,7 @@
+namespace Binomio
+{
+    public struct Vetor
+    {
+        public float X, Y;
+    }
+}
