@@ -1,0 +1,79 @@
+using System;
+using System.IO;
+using System.Windows.Forms;
+using Binomio;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace Binomio.Tests
+{
+    public class ObjetosTestes
+    {
+        [Fact]
+        public void IdentMontaONomeComTipoEIndice()
+        {
+            var id = new Ident { Tipo = "alvo", Indice = 3 };
+            Assert.Equal("alvo3", id.Desnomear());
+            Assert.Null(id.Nome);
+            id.Renomear();
+            Assert.Equal("alvo3", id.Nome);
+            id.Renomear("outro");
+            Assert.Equal("outro", id.Nome);
+            Assert.Equal("maçã0", new Maca().ident1.Nome);
+        }
+
+        [Fact]
+        public void TestarColesaoContaZeraEPesquisaONomeComSufixo()
+        {
+            var maca = new Maca();
+            maca.sprImg.DefinirLimites(0, 0, 10, 10);
+            var alvo = new Retangulo { X = 5, Y = 5, Largura = 10, Altura = 10 };
+            var longe = new Retangulo { X = 10, Y = 0, Largura = 10, Altura = 10 };
+
+            maca.TestarColesao(alvo, "alvo0");
+            maca.TestarColesao(alvo, "alvo0");
+            Assert.Equal(2, maca.Coles1.Quant);
+            Assert.True(maca.Coles1.Colidiu);
+            Assert.True(maca.PesquisarColesor("alvo01"));
+            Assert.True(maca.PesquisarColesor("alvo02"));
+            Assert.False(maca.PesquisarColesor("alvo0"));
+
+            // Só encostar na borda não é colisão: zera a contagem, mas Colidiu fica.
+            maca.TestarColesao(longe, "alvo0");
+            Assert.Equal(0, maca.Coles1.Quant);
+            Assert.Empty(maca.Coles1.ObjectNome);
+            Assert.True(maca.Coles1.Colidiu);
+            Assert.False(maca.PesquisarColesor("alvo01"));
+        }
+
+        [Fact]
+        public void CarregarImagemDefineOsLimitesComLarguraEAltura()
+        {
+            var spr = new gSprites();
+            spr.DefinirLimites(4, 6, 1, 1);
+            spr.CarregarImagem(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Imagens", "Maca.png"), 40, 30);
+            Assert.NotNull(spr.Imagem);
+            Assert.Equal(new[] { 4, 6, 40, 30 }, new[] { spr.X, spr.Y, spr.Largura, spr.Altura });
+            Assert.Equal(new[] { 6, 4, 40, 30 }, new[] { spr.Cima, spr.Esquerda, spr.Direita, spr.Inferior });
+            Assert.Equal(new System.Drawing.Rectangle(4, 6, 40, 30), gSprites.AreaColesRect);
+        }
+
+        [Fact]
+        public void CheckBotaoAlternaAImagemEMostraONumero()
+        {
+            var botao = new CheckBotao { Width = 32, Height = 32 };
+            botao.Carregar();
+            Assert.Same(botao.imgFalse, botao.BackgroundImage);
+            var rotulo = Assert.IsType<Label>(Assert.Single(botao.Controls));
+
+            botao.Checou(3);
+            Assert.Same(botao.imgTrue, botao.BackgroundImage);
+            Assert.Equal("3", rotulo.Text);
+            Assert.Equal(3, botao.Numero);
+
+            botao.Checou(0);
+            Assert.Same(botao.imgFalse, botao.BackgroundImage);
+        }
+    }
+}
