@@ -1,4 +1,6 @@
+using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Drawing;
 using System.Windows.Forms;
 
@@ -7,6 +9,10 @@ namespace Binomio
     public class Form1 : Form
     {
         internal ImgAnimal imgAnimal;
+        internal CheckBotao[] checkComum = new CheckBotao[16], checkCientifico = new CheckBotao[16];
+        internal Relacionamento relacionamento = new Relacionamento();
+        internal Button botaoLimpar;
+        Animais animais = new Animais();
 
         public Form1()
         {
@@ -28,6 +34,90 @@ namespace Binomio
                 Properties.Resources.Urso
             });
             this.Controls.Add(imgAnimal);
+
+            // Uma linha por animal: nome comum e seu botão, depois o botão e o nome científico.
+            for (int i = 0; i < animais.Comum.Length; i++)
+            {
+                int y = 10 + i * 32;
+                AdicionarNome(animais.Comum[i], 230, y, ContentAlignment.MiddleRight);
+                checkComum[i] = AdicionarCheck(375, y, ClicouComum);
+                checkCientifico[i] = AdicionarCheck(430, y, ClicouCientifico);
+                AdicionarNome(animais.Cientifico[i], 465, y, ContentAlignment.MiddleLeft);
+            }
+
+            botaoLimpar = new Button();
+            botaoLimpar.Text = "Limpar";
+            botaoLimpar.Location = new Point(375, 530);
+            botaoLimpar.Click += Limpar;
+            this.Controls.Add(botaoLimpar);
+        }
+
+        private void AdicionarNome(string nome, int x, int y, ContentAlignment alinhamento)
+        {
+            var label = new Label();
+            label.Text = nome;
+            label.TextAlign = alinhamento;
+            label.Location = new Point(x, y);
+            label.Size = new Size(140, 28);
+            this.Controls.Add(label);
+        }
+
+        private CheckBotao AdicionarCheck(int x, int y, Action<CheckBotao> clicou)
+        {
+            var botao = new CheckBotao();
+            // O tamanho vem antes de Carregar, que tira dele a fonte do número.
+            botao.Size = new Size(28, 28);
+            botao.Location = new Point(x, y);
+            // Transparente para que o número, branco, apareça sobre a imagem do botão.
+            botao.BackColor = Color.Transparent;
+            botao.Carregar();
+            botao.Click += (s, e) => clicou(botao);
+            // Clicar no número (o Label dentro do botão) é clicar no botão.
+            foreach (Control numero in botao.Controls)
+            {
+                numero.Click += (s, e) => clicou(botao);
+            }
+            this.Controls.Add(botao);
+            return botao;
+        }
+
+        private static bool Checado(CheckBotao botao)
+        {
+            return botao.Imagem == botao.imgTrue;
+        }
+
+        private void ClicouComum(CheckBotao botao)
+        {
+            // Um nome comum já escolhido espera seu par em Relac[IndicRel].
+            if (Checado(botao) || relacionamento.Relac[relacionamento.IndicRel] != "")
+            {
+                return;
+            }
+            botao.Checou((short)(relacionamento.IndicRel + 1));
+            relacionamento.Relac[relacionamento.IndicRel] = animais.Comum[Array.IndexOf(checkComum, botao)];
+        }
+
+        private void ClicouCientifico(CheckBotao botao)
+        {
+            if (Checado(botao) || relacionamento.Relac[relacionamento.IndicRel] == "")
+            {
+                return;
+            }
+            botao.Checou((short)(relacionamento.IndicRel + 1));
+            relacionamento.Relac1[relacionamento.IndicRel] = animais.Cientifico[Array.IndexOf(checkCientifico, botao)];
+            relacionamento.IndicRel++;
+        }
+
+        private void Limpar(object sender, EventArgs e)
+        {
+            relacionamento.LimparRelacionamento();
+            foreach (CheckBotao botao in checkComum.Concat(checkCientifico))
+            {
+                if (Checado(botao))
+                {
+                    botao.Checou(0);
+                }
+            }
         }
     }
 }
