@@ -13,6 +13,11 @@ namespace Binomio
         internal Relacionamento relacionamento = new Relacionamento();
         internal Button botaoLimpar;
         Animais animais = new Animais();
+        internal Maca maca = new Maca();
+        internal Chao chao = new Chao();
+        internal TempoJogo tempo = new TempoJogo();
+        // Onde a maçã começa; sua Localizacao é o deslocamento a partir daqui.
+        const int MacaX = 700, MacaY = 10;
 
         public Form1()
         {
@@ -50,6 +55,46 @@ namespace Binomio
             botaoLimpar.Location = new Point(375, 530);
             botaoLimpar.Click += Limpar;
             this.Controls.Add(botaoLimpar);
+
+            chao.BackColor = Color.SaddleBrown;
+            chao.Location = new Point(0, 590);
+            chao.Size = new Size(800, 30);
+            chao.sprImg.DefinirLimites(chao.Left, chao.Top, chao.Width, chao.Height);
+            this.Controls.Add(chao);
+
+            maca.Inicializar(MacaX, MacaY, 0, 0, 1);
+            maca.CarregarImagem(40, 40);
+            maca.Desenhar(maca.sprImg.Imagem);
+            maca.BackgroundImageLayout = ImageLayout.Stretch;
+            maca.Location = new Point(MacaX, MacaY);
+            maca.Size = new Size(40, 40);
+            this.Controls.Add(maca);
+
+            tempo.Interval = 20;
+            tempo.Tick += Passo;
+            this.Load += Abrir;
+        }
+
+        private void Abrir(object sender, EventArgs e)
+        {
+            maca.Cair = true;
+            tempo.Start();
+        }
+
+        private void Passo(object sender, EventArgs e)
+        {
+            maca.Mover(tempo);
+            maca.Location = new Point(MacaX + (int)maca.Localizacao.X, MacaY + (int)maca.Localizacao.Y);
+            maca.sprImg.X = maca.Left;
+            maca.sprImg.Y = maca.Top;
+            // Copia a área do chão antes que TestarColesao reescreva a área compartilhada.
+            chao.AtualizarAreaColesao();
+            Retangulo areaChao = ObjetosDeJogo.AreaColesRect;
+            maca.TestarColesao(areaChao, chao.ident1.Nome);
+            if (!maca.Cair)
+            {
+                tempo.Stop();
+            }
         }
 
         private void AdicionarNome(string nome, int x, int y, ContentAlignment alinhamento)

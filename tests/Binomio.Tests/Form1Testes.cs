@@ -102,5 +102,30 @@ namespace Binomio.Tests
                 Assert.Equal(1, form.checkComum[7].Numero);
             }
         }
+    
+        [Fact]
+        public void AMacaCaiNoRelogioEParaNoChao()
+        {
+            using (var form = new Form1())
+            {
+                form.Show();
+                int inicio = form.maca.Top;
+                Levantar(form.tempo, "OnTick");
+                Assert.True(form.maca.Top > inicio);
+
+                for (int i = 0; i < 1000 && form.tempo.Enabled; i++)
+                {
+                    Levantar(form.tempo, "OnTick");
+                }
+                Assert.False(form.tempo.Enabled);
+                Assert.True(form.maca.Coles1.Colidiu);
+                Assert.True(form.maca.PesquisarColesor("alvo01"));
+                Assert.InRange(form.maca.Bottom, form.chao.Top + 1, form.chao.Top + 2);
+
+                int parada = form.maca.Top;
+                Levantar(form.tempo, "OnTick");
+                Assert.Equal(parada, form.maca.Top);
+            }
+        }
     }
 }
