@@ -3,7 +3,6 @@ using System.Drawing;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
-using Binomio;
 using Xunit;
 
 namespace Binomio.Tests
@@ -36,7 +35,7 @@ namespace Binomio.Tests
                 Assert.Contains(imagem.GetPixel(0, 0), cores);
             }
         }
-    
+
         [Fact]
         public void UmParRecebeOMesmoNumeroNosDoisBotoes()
         {
@@ -102,7 +101,7 @@ namespace Binomio.Tests
                 Assert.Equal(1, form.checkComum[7].Numero);
             }
         }
-    
+
         [Fact]
         public void AMacaCaiNoRelogioEParaNoChao()
         {

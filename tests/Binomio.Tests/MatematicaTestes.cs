@@ -1,4 +1,3 @@
-using Binomio;
 using Xunit;
 
 namespace Binomio.Tests
