@@ -87,10 +87,8 @@ namespace Binomio
             maca.Location = new Point(MacaX + (int)maca.Localizacao.X, MacaY + (int)maca.Localizacao.Y);
             maca.sprImg.X = maca.Left;
             maca.sprImg.Y = maca.Top;
-            // Copia a área do chão antes que TestarColesao reescreva a área compartilhada.
             chao.AtualizarAreaColesao();
-            Retangulo areaChao = ObjetosDeJogo.AreaColesRect;
-            maca.TestarColesao(areaChao, chao.ident1.Nome);
+            maca.TestarColesao(chao.AreaColesRect, chao.ident1.Nome);
             if (!maca.Cair)
             {
                 tempo.Stop();

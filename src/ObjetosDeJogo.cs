@@ -25,7 +25,7 @@ namespace Binomio
         // width && height
         private int Xo, Yo;
         // Área de coleção do ObjetosDeJogo
-        public static Retangulo AreaColesRect;
+        public Retangulo AreaColesRect;
         public Fisica fs;
         public MatCartes matCart;
         // Coloquei isso pra ajudar com algumas threads de animação//
@@ -96,7 +96,7 @@ namespace Binomio
 
         public void Desenhar(Image spriteBatch)
         {
-            // Refreshes the shared rectangle before swapping the image.
+            // Refreshes the collision rectangle before swapping the image.
             AtualizarAreaColesao();
 
             sprImg.Imagem = spriteBatch;
@@ -135,8 +135,7 @@ namespace Binomio
         }
         public void TestarColesao(Retangulo ColesRect, string nome)
         {
-            // This tests against the freshly written shared rectangle, so it must run before the
-            // intersection check.
+            // This refreshes this object's rectangle, so it must run before the intersection check.
             AtualizarAreaColesao();
             if (AreaColesRect.Interseccoes(ColesRect))
             {

@@ -20,7 +20,7 @@ namespace Binomio
         public float dx1, dy1, dx2, dy2;
 
         //Colisões:
-        public static System.Drawing.Rectangle AreaColesRect;
+        public System.Drawing.Rectangle AreaColesRect;
 
         public MatCartes matCart;
 
@@ -70,7 +70,7 @@ namespace Binomio
             // Esse sprites na verdade possui duas variáveis estruturais que indica área (X,..,Largura), e a área em si;
             DefinirLimites(X, Y, w, h);
 
-            // Recalculates the edges and the shared rectangle with the new size.
+            // Recalculates the edges and the collision rectangle with the new size.
             Dimensao();
             
         }

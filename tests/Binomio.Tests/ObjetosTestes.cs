@@ -55,7 +55,11 @@ namespace Binomio.Tests
             Assert.NotNull(spr.Imagem);
             Assert.Equal(new[] { 4, 6, 40, 30 }, new[] { spr.X, spr.Y, spr.Largura, spr.Altura });
             Assert.Equal(new[] { 6, 4, 40, 30 }, new[] { spr.Cima, spr.Esquerda, spr.Direita, spr.Inferior });
-            Assert.Equal(new System.Drawing.Rectangle(4, 6, 40, 30), gSprites.AreaColesRect);
+            // A área de colisão é de cada sprite: a de outro não a reescreve.
+            var outro = new gSprites();
+            outro.DefinirLimites(100, 100, 5, 5);
+            outro.Dimensao();
+            Assert.Equal(new System.Drawing.Rectangle(4, 6, 40, 30), spr.AreaColesRect);
         }
 
         [Fact]
