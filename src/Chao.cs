@@ -4,8 +4,7 @@ namespace Binomio
     {
         public Chao()
         {
-            // Nome becomes "alvo0", which is the name collision tests record with a count
-            // appended.
+            // Nome becomes "alvo0", which is the name collision tests record.
             ident1.Tipo = "alvo";
             ident1.Renomear();
         }

@@ -139,10 +139,12 @@ namespace Binomio
             AtualizarAreaColesao();
             if (AreaColesRect.Interseccoes(ColesRect))
             {
-                // The counter goes up on every overlapping call. The stored name gets the counter
-                // appended, so the same object is added as "nome1", "nome2" and so on.
+                // The counter goes up on every overlapping call, but each name is stored once.
                 Coles1.Quant++;
-                Coles1.ObjectNome.Add(nome + Coles1.Quant);
+                if (!Coles1.ObjectNome.Contains(nome))
+                {
+                    Coles1.ObjectNome.Add(nome);
+                }
             }
             else
             {
@@ -158,8 +160,7 @@ namespace Binomio
             }
         }
         /// <summary>
-        /// Because of the appended counter, a search has to use the suffixed name, such as
-        /// "alvo01".
+        /// Searches by the name that TestarColesao was given, such as "alvo0".
         /// </summary>
         public bool PesquisarColesor(string nomeArg)
         {

@@ -118,7 +118,7 @@ namespace Binomio.Tests
                 }
                 Assert.False(form.tempo.Enabled);
                 Assert.True(form.maca.Coles1.Colidiu);
-                Assert.True(form.maca.PesquisarColesor("alvo01"));
+                Assert.True(form.maca.PesquisarColesor("alvo0"));
                 Assert.InRange(form.maca.Bottom, form.chao.Top + 1, form.chao.Top + 2);
 
                 int parada = form.maca.Top;

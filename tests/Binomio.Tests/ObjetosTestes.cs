@@ -23,7 +23,7 @@ namespace Binomio.Tests
         }
 
         [Fact]
-        public void TestarColesaoContaZeraEPesquisaONomeComSufixo()
+        public void TestarColesaoContaZeraEPesquisaONome()
         {
             var maca = new Maca();
             maca.sprImg.DefinirLimites(0, 0, 10, 10);
@@ -34,16 +34,15 @@ namespace Binomio.Tests
             maca.TestarColesao(alvo, "alvo0");
             Assert.Equal(2, maca.Coles1.Quant);
             Assert.True(maca.Coles1.Colidiu);
-            Assert.True(maca.PesquisarColesor("alvo01"));
-            Assert.True(maca.PesquisarColesor("alvo02"));
-            Assert.False(maca.PesquisarColesor("alvo0"));
+            Assert.Equal(new[] { "alvo0" }, maca.Coles1.ObjectNome);
+            Assert.True(maca.PesquisarColesor("alvo0"));
 
             // Só encostar na borda não é colisão: zera a contagem, mas Colidiu fica.
             maca.TestarColesao(longe, "alvo0");
             Assert.Equal(0, maca.Coles1.Quant);
             Assert.Empty(maca.Coles1.ObjectNome);
             Assert.True(maca.Coles1.Colidiu);
-            Assert.False(maca.PesquisarColesor("alvo01"));
+            Assert.False(maca.PesquisarColesor("alvo0"));
         }
 
         [Fact]
