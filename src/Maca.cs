@@ -29,7 +29,7 @@ namespace Binomio
             }
 
                 matCart.Mover(fs.Velocidade, fs.Angulo);
-                fs.Coord.X = matCart.Xs;
+                fs.Coord.X = fs.Coord.X + matCart.Xs;
                 // Y accumulates on each call. Gravity times fs.Tempo is subtracted, and that is 0
                 // unless Tf and Ti are set.
                 fs.Coord.Y = (fs.Coord.Y + matCart.Ys) - (fs.Gravidade * fs.Tempo);

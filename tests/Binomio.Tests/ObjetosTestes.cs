@@ -46,6 +46,16 @@ namespace Binomio.Tests
         }
 
         [Fact]
+        public void MoverCentralizarEInicializarPartemDaPosicaoDoObjeto()
+        {
+            var maca = new Maca();
+            maca.fs.Coord.X = 50;
+            maca.Cair = true;
+            maca.Mover(new TempoJogo());
+            Assert.Equal(new[] { 50f, 2f }, new[] { maca.Localizacao.X, maca.Localizacao.Y });
+        }
+
+        [Fact]
         public void CarregarImagemDefineOsLimitesComLarguraEAltura()
         {
             var spr = new gSprites();
