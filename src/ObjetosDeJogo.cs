@@ -62,9 +62,9 @@ namespace Binomio
         }
         public void Centralizar()
         {
-            // PontoMedio is given width and height as the second point. For example, X 10, Y 20,
-            // Largura 30 and Altura 40 give the midpoint (20, 30).
-            matCart.PontoMedio(sprImg.X, sprImg.Y, sprImg.Largura, sprImg.Altura);
+            // PontoMedio is given the opposite corner as the second point. For example, X 10, Y 20,
+            // Largura 30 and Altura 40 give the centre (25, 40).
+            matCart.PontoMedio(sprImg.X, sprImg.Y, sprImg.X + sprImg.Largura, sprImg.Y + sprImg.Altura);
             Localizacao.X = matCart.Xm;
             Localizacao.Y = matCart.Ym;
         }

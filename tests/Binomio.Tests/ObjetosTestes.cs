@@ -53,6 +53,10 @@ namespace Binomio.Tests
             maca.Cair = true;
             maca.Mover(new TempoJogo());
             Assert.Equal(new[] { 50f, 2f }, new[] { maca.Localizacao.X, maca.Localizacao.Y });
+
+            maca.sprImg.DefinirLimites(10, 20, 30, 40);
+            maca.Centralizar();
+            Assert.Equal(new[] { 25f, 40f }, new[] { maca.Localizacao.X, maca.Localizacao.Y });
         }
 
         [Fact]
