@@ -87,8 +87,7 @@ namespace Binomio
             fs.Aceleracao = acelerac;
             fs.Gravidade = gravidade;
             fs.Angulo = 0;
-            // Si takes Localizacao.X as it is when this is called, not the new x passed in.
-            fs.Si = Localizacao.X;
+            fs.Si = x;
             fs.Vi = fs.Velocidade;
             fs.Ti = 0;
             Disparou = false;

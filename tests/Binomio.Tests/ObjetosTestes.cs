@@ -57,6 +57,9 @@ namespace Binomio.Tests
             maca.sprImg.DefinirLimites(10, 20, 30, 40);
             maca.Centralizar();
             Assert.Equal(new[] { 25f, 40f }, new[] { maca.Localizacao.X, maca.Localizacao.Y });
+
+            maca.Inicializar(700, 10, 0, 0, 1);
+            Assert.Equal(700f, maca.fs.Si);
         }
 
         [Fact]
