@@ -38,9 +38,8 @@ namespace Binomio
             }
             public float AceleracaoMedia(float Dvm, float Dts)
             {
-                // The divisor is the squared time, not the time. For example, Dvm 10 and Dts 2
-                // give 10 / 4 = 2.5.
-                float Am = Dvm / (Dts*Dts);
+                // For example, Dvm 10 and Dts 2 give 10 / 2 = 5.
+                float Am = Dvm / Dts;
                 return Am;
             }
             // OU ALCANCE HORIZONTAL
