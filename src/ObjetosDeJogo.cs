@@ -25,7 +25,7 @@ namespace Binomio
         // width && height
         private int Xo, Yo;
         // Área de coleção do ObjetosDeJogo
-        public Retangulo AreaColesRect;
+        public Rectangle AreaColesRect;
         public Fisica fs;
         public MatCartes matCart;
         // Coloquei isso pra ajudar com algumas threads de animação//
@@ -121,22 +121,22 @@ namespace Binomio
 
             AreaColesRect.X = sprImg.Esquerda;
             AreaColesRect.Y = sprImg.Cima;
-            AreaColesRect.Largura = sprImg.Direita;
-            AreaColesRect.Altura = sprImg.Inferior;
+            AreaColesRect.Width = sprImg.Direita;
+            AreaColesRect.Height = sprImg.Inferior;
 
         }
         public void AtualizarAreaColesao()
         {
             AreaColesRect.X = sprImg.X;
             AreaColesRect.Y = sprImg.Y;
-            AreaColesRect.Largura = sprImg.Largura;
-            AreaColesRect.Altura = sprImg.Altura;
+            AreaColesRect.Width = sprImg.Largura;
+            AreaColesRect.Height = sprImg.Altura;
         }
-        public void TestarColesao(Retangulo ColesRect, string nome)
+        public void TestarColesao(Rectangle ColesRect, string nome)
         {
             // This refreshes this object's rectangle, so it must run before the intersection check.
             AtualizarAreaColesao();
-            if (AreaColesRect.Interseccoes(ColesRect))
+            if (AreaColesRect.IntersectsWith(ColesRect))
             {
                 // The counter goes up on every overlapping call, but each name is stored once.
                 Coles1.Quant++;

@@ -27,8 +27,8 @@ namespace Binomio.Tests
         {
             var maca = new Maca();
             maca.sprImg.DefinirLimites(0, 0, 10, 10);
-            var alvo = new Retangulo { X = 5, Y = 5, Largura = 10, Altura = 10 };
-            var longe = new Retangulo { X = 10, Y = 0, Largura = 10, Altura = 10 };
+            var alvo = new System.Drawing.Rectangle(5, 5, 10, 10);
+            var longe = new System.Drawing.Rectangle(10, 0, 10, 10);
 
             maca.TestarColesao(alvo, "alvo0");
             maca.TestarColesao(alvo, "alvo0");
