@@ -4,7 +4,7 @@ namespace Binomio
     {
         // INÍCIO COMPLEMENTO DE VETORES OU FORÇA
         public float  Aceleracao, Velocidade, Vi, Vf, Si, Sf, Ti, Tf;
-        // Média VelocidadeVelocidadeMedia AceleracaoMedia Gravidade Altmax TempAltmax Alcance tempoX
+        // Média VelocidadeMedia AceleracaoMedia Gravidade Altmax TempAltmax Alcance tempoX
         public float VelocidadeMedia, AceleracaoMedia, Gravidade, tempAltmax, tempoX, Altmax, AlcanceHor;
         // FIM DO COMPLEMENTO DE VETORES
 

@@ -11,7 +11,7 @@ namespace Binomio
         public float Xm, Ym;
 
         /// <summary>
-        /// Moverwando a classe que implementar esse componente ao pontro de origem na direção indicada caso ela não exista
+        /// Movimentando a classe que implementar esse componente ao ponto de origem na direção indicada caso ela não exista
         /// </summary>
         /// <param name="velocidade">Velocidade que se movimentará, 
         /// caso 0, é sem estar se movimentando.</param>
