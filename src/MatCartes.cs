@@ -214,29 +214,28 @@ namespace Binomio
             // Se segundo, subtrai o ângulo por 180 graus, pra ficar o ângulo normal, ao invés dos 90 : 0 graus, no caso;
             // Se terceiro, subtrai os 180 graus pra o seno ficar correto, como já foi descrito acima;
             // Se quarto, subtrai 360 pra ficar 0 : 90 graus(vetor segundo quadrante)
-            // Indexador
-            int Indxdr;
+            int Indexador;
             // Reduces the angle to 0–90 for the table. For example, 150 gives 30, 200 gives 20,
             // and 300 gives 60.
             switch (Quad)
             {
                 case Quadrante.Primeiro:// Primeiro quadrante
-                    Indxdr = angulo;
+                    Indexador = angulo;
                     break;
                 case Quadrante.Segundo:// Segundo quadrante
-                    Indxdr = 180 - angulo;
+                    Indexador = 180 - angulo;
                     break;
                 case Quadrante.Terceiro:// Terceiro quadrante
-                    Indxdr = angulo - 180;
+                    Indexador = angulo - 180;
                     break;
                 case Quadrante.Quarto:// Quarto quadrante
-                    Indxdr = 360 - angulo;
+                    Indexador = 360 - angulo;
                     break;
                 default:
-                    Indxdr = 0;
+                    Indexador = 0;
                     break;
             }
-            return Indxdr;
+            return Indexador;
         }
         private static int cosang;
         private static int AngC90(int angulo)
