@@ -45,7 +45,7 @@ namespace Binomio
         {
             // Inicializa os Animais
             ImgAnimals = imgs;
-            Indice = DarNumeroAleatorio(0,16);
+            Indice = DarNumeroAleatorio(0, anim.Comum.Length);
             nome = anim.Comum[Indice];
             Telas(nome);
             this.BackgroundImage = Imagem;
