@@ -33,28 +33,24 @@ namespace Binomio
             }
             public float VelocidadeMedia(float Ds, float Dt)
             {
-                float Vm = Ds / Dt;
-                return Vm;
+                return Ds / Dt;
             }
             public float AceleracaoMedia(float Dvm, float Dts)
             {
                 // For example, Dvm 10 and Dts 2 give 10 / 2 = 5.
-                float Am = Dvm / Dts;
-                return Am;
+                return Dvm / Dts;
             }
             // OU ALCANCE HORIZONTAL
             public float FH_MRUV(float vi, float a, float t)
             {
                 // Final velocity is vi + a·t. For example, vi 2, a 1 and t 3 give 5.
-                float vf = vi + a * t;
-                return vf;
+                return vi + a * t;
             }
             public float FHP_MRUV(float si, float vi, float t, float a)
             {
                 // Position is si + vi·t + a·t²/2. For example, si 0, vi 2, t 3 and a 1 give 6 +
                 // 4.5 = 10.5.
-                float sf = si + (vi * t) + (a * (t * t) / 2);
-                return sf;
+                return si + (vi * t) + (a * (t * t) / 2);
             }
         }
         /// <summary>

@@ -17,8 +17,7 @@ namespace Binomio
         public string Desnomear()
         {
             // Builds the same string as Renomear() but leaves Nome unchanged.
-            string nomeS = Tipo + string.Format("{0}", Indice);
-            return nomeS;
+            return Tipo + string.Format("{0}", Indice);
         }
     }
 }

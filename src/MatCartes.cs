@@ -41,8 +41,7 @@ namespace Binomio
         {
             // Both squares use exponent 2, so the distance is the usual Euclidean one. For
             // example, (3, 4) gives 5.
-            float vetr1 = Matem.Elevar(vetX, 2), vetr2 = Matem.Elevar(vetY, 2), vetor = vetr1+vetr2;
-            distancia = (float)Math.Sqrt(vetor);
+            distancia = (float)Math.Sqrt(Matem.Elevar(vetX, 2) + Matem.Elevar(vetY, 2));
         }
         public void PontoMedio(float x1, float y1, float x2, float y2)
         {
@@ -62,48 +61,40 @@ namespace Binomio
         {
             // This returns degrees divided by 180, which is the angle as a multiple of π. For
             // example, 90 gives 0.5.
-            float RAD = (ang / Pi);
-            return RAD;// Radianos
+            return ang / Pi;// Radianos
         }
         /// <summary>
         /// These ratios divide without any check. A zero divisor gives infinity or NaN in float.
         /// </summary>
         public float Seno(float Cop, float hip)
         {
-            float Sen = (Cop / hip);
-            return Sen;
+            return Cop / hip;
         }
         public float Cosseno(float Cad, float hip)
         {
-            float Cos = (Cad / hip);
-            return Cos;
+            return Cad / hip;
         }
         public float Tangente(float Cop, float Cad)
         {
-            float Tan = (Cop / Cad);
-            return Tan;
+            return Cop / Cad;
         }
         public float Cotangente(float Cad, float Cop)
         {
-            float Cotan = (Cad / Cop);
-            return Cotan;
+            return Cad / Cop;
         }
         public float Secante(float hip, float Cad)
         {
-            float Secant = (hip / Cad);
-            return Secant;
+            return hip / Cad;
         }
         public float Cossecante(float hip, float Cop)
         {
-            float Cossecant = hip / Cop;
-            return Cossecant;
+            return hip / Cop;
         }
 
         public float RadGraus(float radDivdendo, float radDivisor)
         {
             // For example, dividend 1 and divisor 2 give 90, so the result is in degrees.
-            float Radia = ((radDivdendo * Pi) / radDivisor);
-            return Radia;// Radianos
+            return (radDivdendo * Pi) / radDivisor;
         }
         public float AngSenoCos(float ang)
         {
